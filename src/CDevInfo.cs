@@ -84,6 +84,7 @@ namespace HDDformat
             {
                 String result = "";
                 String VolumName = Volume.Substring(0,2);
+                result = new System.IO.DriveInfo(VolumName).VolumeLabel;
 
                 return (result);
             }
