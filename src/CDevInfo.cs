@@ -83,8 +83,11 @@ namespace HDDformat
             get
             {
                 String result = "";
-                String VolumName = Volume.Substring(0,2);
-                result = new System.IO.DriveInfo(VolumName).VolumeLabel;
+                if (_Volume != 0)
+                {
+                    String VolumName = Volume.Substring(0,2);
+                    result = new System.IO.DriveInfo(VolumName).VolumeLabel;
+                }
 
                 return (result);
             }

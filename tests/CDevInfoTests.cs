@@ -33,8 +33,9 @@ public class CDevInfoTests
     }
 
     [Fact]
-    public void VolumeLabelIsFirstDrivesLabel()
+    public void VolumeLabelIsFirstDrivesLabelAndEmptyWithoutDrive()
     {
         Assert.Equal(new DriveInfo("E:").VolumeLabel, Disk(1536, 0x50, 0x1058).VolumeLabel);
+        Assert.Equal("", Disk(1536, 0, 0x1058).VolumeLabel);
     }
 }
