@@ -50,8 +50,7 @@ namespace HDDformat
             get
             {
                 // DiskSize counts MB; integer division truncates, so 1536 MB gives 1 GB.
-                uint temp = (uint)(DiskSize / 1024);
-                return (temp);
+                return (DiskSize / 1024);
             }
 
         }
@@ -59,8 +58,7 @@ namespace HDDformat
         {
             get
             {
-                uint temp = (uint)(DiskSize);
-                return (temp);
+                return (DiskSize);
             }
         }
         public String DSize 
